@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace TreeViewWPF
+{
+    public partial class App : Application
+    {
+    }
+}
